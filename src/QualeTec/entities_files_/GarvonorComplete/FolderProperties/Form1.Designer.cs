@@ -533,6 +533,7 @@ namespace FolderProperties
             this.sourcesListBoxOne.TabIndex = 1;
             this.sourcesListBoxOne.DragDrop += new System.Windows.Forms.DragEventHandler(this.sourcesListBoxOne_DragDrop);
             this.sourcesListBoxOne.DragOver += new System.Windows.Forms.DragEventHandler(this.sourcesListBoxOne_DragOver);
+            this.sourcesListBoxOne.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sourcesListBoxOne_KeyDown);
             // 
             // sourcesListBoxTwo
             // 
@@ -550,6 +551,7 @@ namespace FolderProperties
             this.sourcesListBoxTwo.TabIndex = 2;
             this.sourcesListBoxTwo.DragDrop += new System.Windows.Forms.DragEventHandler(this.sourcesListBoxTwo_DragDrop);
             this.sourcesListBoxTwo.DragOver += new System.Windows.Forms.DragEventHandler(this.sourcesListBoxTwo_DragOver);
+            this.sourcesListBoxTwo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sourcesListBoxTwo_KeyDown);
             // 
             // removeBtnOne
             // 
@@ -850,10 +852,10 @@ namespace FolderProperties
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.tableLayoutPanel3.Controls.Add(this.pnlFilesTwo, 0, 0);
-            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesTwo, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pnlFilesTwo, 2, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesTwo, 3, 0);
             this.tableLayoutPanel3.Controls.Add(this.pnlFilesOne, 0, 0);
-            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesOne, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesOne, 1, 0);
             this.tableLayoutPanel3.Location = new System.Drawing.Point(3, 489);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
             this.tableLayoutPanel3.RowCount = 1;
