@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -12,6 +13,18 @@ namespace FolderProperties.Tests
             idx.RecursivelyIndexPath(new SourceItem { Name = MakeTree("A"), IsDir = true });
             Assert.Equal(2, idx.FileCount);
             Assert.Equal(2, idx.FolderCount);
+            Assert.Equal(2048, idx.FileSize);
+        }
+
+        [Fact]
+        public void LinkToAFolderCountsAsOneFolderAndIsNotEntered()
+        {
+            var dir = MakeTree("A");
+            Process.Start("ln", "-s .. \"" + Path.Combine(dir, "sub", "up") + "\"").WaitForExit();
+            var idx = new index();
+            idx.RecursivelyIndexPath(new SourceItem { Name = dir, IsDir = true });
+            Assert.Equal(2, idx.FileCount);
+            Assert.Equal(3, idx.FolderCount);
             Assert.Equal(2048, idx.FileSize);
         }
 

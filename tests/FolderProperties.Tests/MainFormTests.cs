@@ -168,12 +168,20 @@ namespace FolderProperties.Tests
             using (var form = Open())
             {
                 Drop(form, "sourcesListBoxOne", Path.Combine(Root, "big"));
+                // The count ends while Cancel's UpdateDisplay runs, after its first look at the task.
+                var bytes = Find<TextBox>(form, "txtByteResultOne");
+                bytes.Text = "";
+                bytes.TextChanged += (s, e) => { if (form.idxOne.BailOut) form.SourceOne?.Wait(); };
                 Click(form, "RunButtonOne");
                 Click(form, "RunButtonOne");
                 Assert.Equal("Run", Text(form, "RunButtonOne"));
                 Assert.True(form.idxOne.BailOut);
                 PumpUntil(() => form.SourceOne == null || form.SourceOne.IsCompleted);
                 Assert.InRange(form.idxOne.FileCount + form.idxOne.FolderCount, 0, 1);
+                PumpUntil(() => Text(form, "lblIdleOne") == "Idle");
+                Assert.True(Find<ListBox>(form, "sourcesListBoxOne").Enabled);
+                Assert.True(Find<Button>(form, "removeBtnOne").Enabled);
+                Assert.True(Find<Button>(form, "btnClearAllOne").Enabled);
             }
         }
 

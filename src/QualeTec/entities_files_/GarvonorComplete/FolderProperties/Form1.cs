@@ -449,7 +449,7 @@ namespace FolderProperties
                 idxTwo.FileSize = 0;
                 idxTwo.FolderCount = 0;
             }
-            if ((idleOne == true && idleTwo == true && sourcesListBoxOne.Items.Count > 0 && sourcesListBoxTwo.Items.Count > 0)||(SourceOne!= null && SourceOne.Status == System.Threading.Tasks.TaskStatus.RanToCompletion && sourcesListBoxTwo.Items.Count <= 0) || (SourceTwo != null && SourceTwo.Status == System.Threading.Tasks.TaskStatus.RanToCompletion && sourcesListBoxOne.Items.Count <= 0))
+            if ((idleOne == true && idleTwo == true && sourcesListBoxOne.Items.Count > 0 && sourcesListBoxTwo.Items.Count > 0)||(SourceOne!= null && idleOne == true && sourcesListBoxTwo.Items.Count <= 0) || (SourceTwo != null && idleTwo == true && sourcesListBoxOne.Items.Count <= 0))
             {
                 color = idxOne.FileCount == idxTwo.FileCount && idxOne.FolderCount == idxTwo.FolderCount && idxOne.FileSize == idxTwo.FileSize ? Color.Green : Color.Red;
                 lblByteOne.ForeColor = color;

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 
 namespace FolderProperties
@@ -18,13 +19,28 @@ namespace FolderProperties
             if (item.IsDir)
             {
                 FolderCount++;
-                foreach (var dir in Directory.EnumerateDirectories(item.Name))
+                try
                 {
-                    RecursivelyIndexPath(new SourceItem { Name = dir, IsDir = true });
+                    foreach (var dir in Directory.EnumerateDirectories(item.Name))
+                    {
+                        // A link to a folder counts as one folder and is not entered.
+                        if (!BailOut && File.GetAttributes(dir).HasFlag(FileAttributes.ReparsePoint))
+                        {
+                            FolderCount++;
+                        }
+                        else
+                        {
+                            RecursivelyIndexPath(new SourceItem { Name = dir, IsDir = true });
+                        }
+                    }
+                    foreach (var file in Directory.EnumerateFiles(item.Name))
+                    {
+                        RecursivelyIndexPath(new SourceItem { Name = file, IsDir = false });
+                    }
                 }
-                foreach (var file in Directory.EnumerateFiles(item.Name))
+                catch (UnauthorizedAccessException)
                 {
-                    RecursivelyIndexPath(new SourceItem { Name = file, IsDir = false });
+                    // A folder that can't be read counts as a folder; what it holds is skipped.
                 }
             }
             else
