@@ -157,17 +157,9 @@ namespace FolderProperties.Tests
         [Fact]
         public void CancelStopsTheCount()
         {
-            for (var d = 0; d < 40; d++)
-            {
-                var dir = Directory.CreateDirectory(Path.Combine(Root, "big", d.ToString())).FullName;
-                for (var f = 0; f < 100; f++)
-                {
-                    File.WriteAllText(Path.Combine(dir, f.ToString()), "x");
-                }
-            }
             using (var form = Open())
             {
-                Drop(form, "sourcesListBoxOne", Path.Combine(Root, "big"));
+                Drop(form, "sourcesListBoxOne", MakeBigTree());
                 // The count ends while Cancel's UpdateDisplay runs, after its first look at the task.
                 var bytes = Find<TextBox>(form, "txtByteResultOne");
                 bytes.Text = "";
@@ -196,6 +188,15 @@ namespace FolderProperties.Tests
                 list.SetSelected(2, true);
                 Click(form, "removeBtnOne");
                 Assert.Equal(new[] { "/x/b" }, Items(form, "sourcesListBoxOne"));
+
+                // Removing from list Two while list One counts: list One's count still ends.
+                Drop(form, "sourcesListBoxOne", MakeBigTree());
+                Drop(form, "sourcesListBoxTwo", "/x/d");
+                Find<ListBox>(form, "sourcesListBoxTwo").SetSelected(0, true);
+                Click(form, "RunButtonOne");
+                Click(form, "removeBtnTwo");
+                WaitCounted(form, "One");
+                Assert.Equal(4000.ToString("n0"), Text(form, "txtFilesResultOne"));
             }
         }
 
@@ -209,6 +210,13 @@ namespace FolderProperties.Tests
                 list.SetSelected(0, true);
                 Raise(list, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                 Assert.Equal(new[] { "/x/b" }, Items(form, "sourcesListBoxTwo"));
+
+                // After a Delete, a count of list One still ends; another key leaves its figures alone.
+                Drop(form, "sourcesListBoxOne", MakeTree("A"));
+                Click(form, "RunButtonOne");
+                WaitCounted(form, "One");
+                Raise(Find<ListBox>(form, "sourcesListBoxOne"), "OnKeyDown", new KeyEventArgs(Keys.Down));
+                Assert.Equal("2", Text(form, "txtFilesResultOne"));
             }
         }
 
@@ -226,6 +234,12 @@ namespace FolderProperties.Tests
                 Assert.Equal("0", Text(form, "txtFilesResultOne"));
                 Assert.Equal("0", Text(form, "txtDirectoriesResultOne"));
                 Assert.Equal("0", Text(form, "txtByteResultOne"));
+
+                // While a list counts, its Clear All waits.
+                Drop(form, "sourcesListBoxTwo", MakeTree("B"));
+                Click(form, "RunButtonTwo");
+                Assert.False(Find<Button>(form, "btnClearAllTwo").Enabled);
+                WaitCounted(form, "Two");
             }
         }
 
@@ -241,6 +255,9 @@ namespace FolderProperties.Tests
                 Assert.StartsWith("Tool can compute only 500", Text(form, "lblWarnnigOne"));
                 Assert.Null(form.SourceOne);
                 Assert.Equal(0, form.idxOne.FileCount);
+                Assert.Equal("Run", Text(form, "RunButtonOne"));
+                Assert.True(Find<ListBox>(form, "sourcesListBoxOne").Enabled);
+                Assert.True(Find<Button>(form, "removeBtnOne").Enabled);
             }
         }
     }

@@ -18,6 +18,21 @@ namespace FolderProperties.Tests
             return dir;
         }
 
+        // big/0 to big/39, each holding 100 one-byte files: a count that takes a while.
+        protected string MakeBigTree()
+        {
+            var big = Path.Combine(Root, "big");
+            for (var d = 0; d < 40; d++)
+            {
+                var dir = Directory.CreateDirectory(Path.Combine(big, d.ToString())).FullName;
+                for (var f = 0; f < 100; f++)
+                {
+                    File.WriteAllText(Path.Combine(dir, f.ToString()), "x");
+                }
+            }
+            return big;
+        }
+
         public void Dispose()
         {
             if (Directory.Exists(Root))

@@ -103,7 +103,7 @@ namespace FolderProperties
                 }
                 lblIdleOne.Text = "Idle";
                 idleOne = true;
-                timerOne.Enabled = false;
+                timerOne.Enabled = !idleTwo;
                 Reinitialize(1);
                 UpdateDisplay();
                 System.Windows.Forms.Application.DoEvents();
@@ -136,7 +136,7 @@ namespace FolderProperties
                 }
                 lblIdleTwo.Text = "Idle";
                 idleTwo = true;
-                timerOne.Enabled = false;
+                timerOne.Enabled = !idleOne;
                 Reinitialize(2);
                 UpdateDisplay();
                 System.Windows.Forms.Application.DoEvents();
@@ -154,6 +154,10 @@ namespace FolderProperties
                     sourcesListBoxOne.Items.RemoveAt(sourcesListBoxOne.SelectedIndex);
                 }
             }
+            else
+            {
+                return;
+            }
             if (sourcesListBoxOne.Items.Count <= 0)
             {
                 RunButtonOne.Enabled = false;
@@ -165,8 +169,8 @@ namespace FolderProperties
                 btnClearAllOne.Enabled = true;
             }
             lblIdleOne.Text = "Idle";
-            idleOne = false;
-            timerOne.Enabled = false;
+            idleOne = true;
+            timerOne.Enabled = !idleTwo;
             Reinitialize(1);
             UpdateDisplay();
             System.Windows.Forms.Application.DoEvents();
@@ -184,6 +188,10 @@ namespace FolderProperties
                     sourcesListBoxTwo.Items.RemoveAt(sourcesListBoxTwo.SelectedIndex);
                 }
             }
+            else
+            {
+                return;
+            }
             if (sourcesListBoxTwo.Items.Count <= 0)
             {
                 RunButtonTwo.Enabled = false;
@@ -197,8 +205,8 @@ namespace FolderProperties
                 btnClearAllTwo.Enabled = true;
             }
             lblIdleTwo.Text = "Idle";
-            idleTwo = false;
-            timerOne.Enabled = false;
+            idleTwo = true;
+            timerOne.Enabled = !idleOne;
             Reinitialize(2);
             UpdateDisplay();
             System.Windows.Forms.Application.DoEvents();
@@ -248,6 +256,10 @@ namespace FolderProperties
                 if (sourcesListBoxOne.Items.Count > 500)
                 {
                     lblWarnnigOne.Visible = true;
+                    RunButtonOne.Text = "Run";
+                    RunButtonOne.BackColor = Color.LightGreen;
+                    idleOne = true;
+                    UpdateDisplay();
                     return;
                 }
                 var src = new List<SourceItem>();
@@ -295,6 +307,7 @@ namespace FolderProperties
                 RunButtonTwo.BackColor = Color.LightPink;
                 idxTwo.BailOut = false;
                 removeBtnTwo.Enabled = false;
+                btnClearAllTwo.Enabled = false;
                 lblIdleTwo.Text = "Computing";
                 idxTwo.FileCount = 0;
                 idxTwo.FileSize = 0;
@@ -304,6 +317,10 @@ namespace FolderProperties
                 if (sourcesListBoxTwo.Items.Count > 500)
                 {
                     lblWarnnigTwo.Visible = true;
+                    RunButtonTwo.Text = "Run";
+                    RunButtonTwo.BackColor = Color.LightGreen;
+                    idleTwo = true;
+                    UpdateDisplay();
                     return;
                 }
                 var src = new List<SourceItem>();
@@ -498,7 +515,7 @@ namespace FolderProperties
                 btnClearAllOne.Enabled = false;
                 lblIdleOne.Text = "Idle";
                 idleOne = true;
-                timerOne.Enabled = false;
+                timerOne.Enabled = !idleTwo;
                 Reinitialize(1);
                 UpdateDisplay();
                 System.Windows.Forms.Application.DoEvents();
@@ -520,7 +537,7 @@ namespace FolderProperties
                 btnClearAllTwo.Enabled = false;
                 lblIdleTwo.Text = "Idle";
                 idleTwo = true;
-                timerOne.Enabled = false;
+                timerOne.Enabled = !idleOne;
                 Reinitialize(2);
                 UpdateDisplay();
                 System.Windows.Forms.Application.DoEvents();
