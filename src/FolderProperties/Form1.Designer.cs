@@ -33,12 +33,12 @@ namespace FolderProperties
             this.pnlMBOne = new System.Windows.Forms.Panel();
             this.txtMByteResultOne = new System.Windows.Forms.TextBox();
             this.lblMByteOne = new System.Windows.Forms.Label();
-            this.pnlDirectoriesOne = new System.Windows.Forms.Panel();
+            this.pnlFilesOne = new System.Windows.Forms.Panel();
             this.txtFilesResultOne = new System.Windows.Forms.TextBox();
             this.lblFilesOne = new System.Windows.Forms.Label();
             this.txtDirectoriesResultOne = new System.Windows.Forms.TextBox();
             this.lblDirectoriesOne = new System.Windows.Forms.Label();
-            this.pnlFilesOne = new System.Windows.Forms.Panel();
+            this.pnlDirectoriesOne = new System.Windows.Forms.Panel();
             this.pnlByteTwo = new System.Windows.Forms.Panel();
             this.lblByteTwo = new System.Windows.Forms.Label();
             this.txtByteResultTwo = new System.Windows.Forms.TextBox();
@@ -54,12 +54,12 @@ namespace FolderProperties
             this.pnlMBTwo = new System.Windows.Forms.Panel();
             this.txtMByteResultTwo = new System.Windows.Forms.TextBox();
             this.lblMByteTwo = new System.Windows.Forms.Label();
-            this.pnlDirectoriesTwo = new System.Windows.Forms.Panel();
+            this.pnlFilesTwo = new System.Windows.Forms.Panel();
             this.txtFilesResultTwo = new System.Windows.Forms.TextBox();
             this.lblFilesTwo = new System.Windows.Forms.Label();
             this.txtDirectoriesResultTwo = new System.Windows.Forms.TextBox();
             this.lblDirectoriesTwo = new System.Windows.Forms.Label();
-            this.pnlFilesTwo = new System.Windows.Forms.Panel();
+            this.pnlDirectoriesTwo = new System.Windows.Forms.Panel();
             this.txtTByteResultOne = new System.Windows.Forms.TextBox();
             this.lblTByteOne = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -92,15 +92,15 @@ namespace FolderProperties
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.timerOne = new System.Windows.Forms.Timer(this.components);
             this.pnlMBOne.SuspendLayout();
-            this.pnlDirectoriesOne.SuspendLayout();
             this.pnlFilesOne.SuspendLayout();
+            this.pnlDirectoriesOne.SuspendLayout();
             this.pnlByteTwo.SuspendLayout();
             this.pnlGBTwo.SuspendLayout();
             this.pnlKBTwo.SuspendLayout();
             this.pnlTBTwo.SuspendLayout();
             this.pnlMBTwo.SuspendLayout();
-            this.pnlDirectoriesTwo.SuspendLayout();
             this.pnlFilesTwo.SuspendLayout();
+            this.pnlDirectoriesTwo.SuspendLayout();
             this.tblLayoutPanel.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
             this.pnlTBOne.SuspendLayout();
@@ -142,16 +142,16 @@ namespace FolderProperties
             this.lblMByteOne.TabIndex = 2;
             this.lblMByteOne.Text = "MB:";
             // 
-            // pnlDirectoriesOne
+            // pnlFilesOne
             // 
-            this.pnlDirectoriesOne.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlDirectoriesOne.Controls.Add(this.txtFilesResultOne);
-            this.pnlDirectoriesOne.Controls.Add(this.lblFilesOne);
-            this.pnlDirectoriesOne.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlDirectoriesOne.Location = new System.Drawing.Point(131, 3);
-            this.pnlDirectoriesOne.Name = "pnlDirectoriesOne";
-            this.pnlDirectoriesOne.Size = new System.Drawing.Size(122, 46);
-            this.pnlDirectoriesOne.TabIndex = 22;
+            this.pnlFilesOne.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pnlFilesOne.Controls.Add(this.txtFilesResultOne);
+            this.pnlFilesOne.Controls.Add(this.lblFilesOne);
+            this.pnlFilesOne.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlFilesOne.Location = new System.Drawing.Point(131, 3);
+            this.pnlFilesOne.Name = "pnlFilesOne";
+            this.pnlFilesOne.Size = new System.Drawing.Size(122, 46);
+            this.pnlFilesOne.TabIndex = 22;
             // 
             // txtFilesResultOne
             // 
@@ -193,16 +193,16 @@ namespace FolderProperties
             this.lblDirectoriesOne.TabIndex = 1;
             this.lblDirectoriesOne.Text = "Folders:";
             // 
-            // pnlFilesOne
+            // pnlDirectoriesOne
             // 
-            this.pnlFilesOne.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlFilesOne.Controls.Add(this.lblDirectoriesOne);
-            this.pnlFilesOne.Controls.Add(this.txtDirectoriesResultOne);
-            this.pnlFilesOne.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlFilesOne.Location = new System.Drawing.Point(3, 3);
-            this.pnlFilesOne.Name = "pnlFilesOne";
-            this.pnlFilesOne.Size = new System.Drawing.Size(122, 46);
-            this.pnlFilesOne.TabIndex = 21;
+            this.pnlDirectoriesOne.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pnlDirectoriesOne.Controls.Add(this.lblDirectoriesOne);
+            this.pnlDirectoriesOne.Controls.Add(this.txtDirectoriesResultOne);
+            this.pnlDirectoriesOne.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlDirectoriesOne.Location = new System.Drawing.Point(3, 3);
+            this.pnlDirectoriesOne.Name = "pnlDirectoriesOne";
+            this.pnlDirectoriesOne.Size = new System.Drawing.Size(122, 46);
+            this.pnlDirectoriesOne.TabIndex = 21;
             // 
             // pnlByteTwo
             // 
@@ -369,16 +369,16 @@ namespace FolderProperties
             this.lblMByteTwo.TabIndex = 2;
             this.lblMByteTwo.Text = "MB:";
             // 
-            // pnlDirectoriesTwo
+            // pnlFilesTwo
             // 
-            this.pnlDirectoriesTwo.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlDirectoriesTwo.Controls.Add(this.txtFilesResultTwo);
-            this.pnlDirectoriesTwo.Controls.Add(this.lblFilesTwo);
-            this.pnlDirectoriesTwo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlDirectoriesTwo.Location = new System.Drawing.Point(387, 3);
-            this.pnlDirectoriesTwo.Name = "pnlDirectoriesTwo";
-            this.pnlDirectoriesTwo.Size = new System.Drawing.Size(123, 46);
-            this.pnlDirectoriesTwo.TabIndex = 24;
+            this.pnlFilesTwo.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pnlFilesTwo.Controls.Add(this.txtFilesResultTwo);
+            this.pnlFilesTwo.Controls.Add(this.lblFilesTwo);
+            this.pnlFilesTwo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlFilesTwo.Location = new System.Drawing.Point(387, 3);
+            this.pnlFilesTwo.Name = "pnlFilesTwo";
+            this.pnlFilesTwo.Size = new System.Drawing.Size(123, 46);
+            this.pnlFilesTwo.TabIndex = 24;
             // 
             // txtFilesResultTwo
             // 
@@ -420,16 +420,16 @@ namespace FolderProperties
             this.lblDirectoriesTwo.TabIndex = 1;
             this.lblDirectoriesTwo.Text = "Folders:";
             // 
-            // pnlFilesTwo
+            // pnlDirectoriesTwo
             // 
-            this.pnlFilesTwo.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlFilesTwo.Controls.Add(this.lblDirectoriesTwo);
-            this.pnlFilesTwo.Controls.Add(this.txtDirectoriesResultTwo);
-            this.pnlFilesTwo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlFilesTwo.Location = new System.Drawing.Point(259, 3);
-            this.pnlFilesTwo.Name = "pnlFilesTwo";
-            this.pnlFilesTwo.Size = new System.Drawing.Size(122, 46);
-            this.pnlFilesTwo.TabIndex = 23;
+            this.pnlDirectoriesTwo.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.pnlDirectoriesTwo.Controls.Add(this.lblDirectoriesTwo);
+            this.pnlDirectoriesTwo.Controls.Add(this.txtDirectoriesResultTwo);
+            this.pnlDirectoriesTwo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlDirectoriesTwo.Location = new System.Drawing.Point(259, 3);
+            this.pnlDirectoriesTwo.Name = "pnlDirectoriesTwo";
+            this.pnlDirectoriesTwo.Size = new System.Drawing.Size(122, 46);
+            this.pnlDirectoriesTwo.TabIndex = 23;
             // 
             // txtTByteResultOne
             // 
@@ -852,10 +852,10 @@ namespace FolderProperties
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.tableLayoutPanel3.Controls.Add(this.pnlFilesTwo, 2, 0);
-            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesTwo, 3, 0);
-            this.tableLayoutPanel3.Controls.Add(this.pnlFilesOne, 0, 0);
-            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesOne, 1, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesTwo, 2, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pnlFilesTwo, 3, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pnlDirectoriesOne, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pnlFilesOne, 1, 0);
             this.tableLayoutPanel3.Location = new System.Drawing.Point(3, 489);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
             this.tableLayoutPanel3.RowCount = 1;
@@ -884,10 +884,10 @@ namespace FolderProperties
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.pnlMBOne.ResumeLayout(false);
             this.pnlMBOne.PerformLayout();
-            this.pnlDirectoriesOne.ResumeLayout(false);
-            this.pnlDirectoriesOne.PerformLayout();
             this.pnlFilesOne.ResumeLayout(false);
             this.pnlFilesOne.PerformLayout();
+            this.pnlDirectoriesOne.ResumeLayout(false);
+            this.pnlDirectoriesOne.PerformLayout();
             this.pnlByteTwo.ResumeLayout(false);
             this.pnlByteTwo.PerformLayout();
             this.pnlGBTwo.ResumeLayout(false);
@@ -898,10 +898,10 @@ namespace FolderProperties
             this.pnlTBTwo.PerformLayout();
             this.pnlMBTwo.ResumeLayout(false);
             this.pnlMBTwo.PerformLayout();
-            this.pnlDirectoriesTwo.ResumeLayout(false);
-            this.pnlDirectoriesTwo.PerformLayout();
             this.pnlFilesTwo.ResumeLayout(false);
             this.pnlFilesTwo.PerformLayout();
+            this.pnlDirectoriesTwo.ResumeLayout(false);
+            this.pnlDirectoriesTwo.PerformLayout();
             this.tblLayoutPanel.ResumeLayout(false);
             this.tblLayoutPanel.PerformLayout();
             this.tableLayoutPanel1.ResumeLayout(false);
@@ -923,10 +923,10 @@ namespace FolderProperties
         private System.Windows.Forms.Panel pnlMBOne;
         private System.Windows.Forms.TextBox txtMByteResultOne;
         private System.Windows.Forms.Label lblMByteOne;
-        private System.Windows.Forms.Panel pnlDirectoriesOne;
+        private System.Windows.Forms.Panel pnlFilesOne;
         private System.Windows.Forms.TextBox txtDirectoriesResultOne;
         private System.Windows.Forms.Label lblDirectoriesOne;
-        private System.Windows.Forms.Panel pnlFilesOne;
+        private System.Windows.Forms.Panel pnlDirectoriesOne;
         private System.Windows.Forms.TextBox txtFilesResultOne;
         private System.Windows.Forms.Label lblFilesOne;
         private System.Windows.Forms.Panel pnlByteTwo;
@@ -944,10 +944,10 @@ namespace FolderProperties
         private System.Windows.Forms.Panel pnlMBTwo;
         private System.Windows.Forms.TextBox txtMByteResultTwo;
         private System.Windows.Forms.Label lblMByteTwo;
-        private System.Windows.Forms.Panel pnlDirectoriesTwo;
+        private System.Windows.Forms.Panel pnlFilesTwo;
         private System.Windows.Forms.TextBox txtDirectoriesResultTwo;
         private System.Windows.Forms.Label lblDirectoriesTwo;
-        private System.Windows.Forms.Panel pnlFilesTwo;
+        private System.Windows.Forms.Panel pnlDirectoriesTwo;
         private System.Windows.Forms.TextBox txtFilesResultTwo;
         private System.Windows.Forms.Label lblFilesTwo;
         private System.Windows.Forms.TextBox txtTByteResultOne;
