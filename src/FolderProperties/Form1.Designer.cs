@@ -64,9 +64,9 @@ namespace FolderProperties
             this.lblTByteOne = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.lblIdleOne = new System.Windows.Forms.Label();
-            this.lblWarnnigOne = new System.Windows.Forms.Label();
+            this.lblWarningOne = new System.Windows.Forms.Label();
             this.lblIdleTwo = new System.Windows.Forms.Label();
-            this.lblWarnnigTwo = new System.Windows.Forms.Label();
+            this.lblWarningTwo = new System.Windows.Forms.Label();
             this.sourcesListBoxOne = new System.Windows.Forms.ListBox();
             this.sourcesListBoxTwo = new System.Windows.Forms.ListBox();
             this.removeBtnOne = new System.Windows.Forms.Button();
@@ -478,18 +478,18 @@ namespace FolderProperties
             this.lblIdleOne.TabIndex = 1;
             this.lblIdleOne.Text = "Idle";
             // 
-            // lblWarnnigOne
+            // lblWarningOne
             // 
-            this.lblWarnnigOne.AutoSize = true;
-            this.tblLayoutPanel.SetColumnSpan(this.lblWarnnigOne, 2);
-            this.lblWarnnigOne.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblWarnnigOne.ForeColor = System.Drawing.Color.Crimson;
-            this.lblWarnnigOne.Location = new System.Drawing.Point(98, 0);
-            this.lblWarnnigOne.Name = "lblWarnnigOne";
-            this.lblWarnnigOne.Size = new System.Drawing.Size(159, 21);
-            this.lblWarnnigOne.TabIndex = 29;
-            this.lblWarnnigOne.Text = "Tool can compute only 500 ";
-            this.lblWarnnigOne.Visible = false;
+            this.lblWarningOne.AutoSize = true;
+            this.tblLayoutPanel.SetColumnSpan(this.lblWarningOne, 2);
+            this.lblWarningOne.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblWarningOne.ForeColor = System.Drawing.Color.Crimson;
+            this.lblWarningOne.Location = new System.Drawing.Point(98, 0);
+            this.lblWarningOne.Name = "lblWarningOne";
+            this.lblWarningOne.Size = new System.Drawing.Size(159, 21);
+            this.lblWarningOne.TabIndex = 29;
+            this.lblWarningOne.Text = "Tool can compute only 500 ";
+            this.lblWarningOne.Visible = false;
             // 
             // lblIdleTwo
             // 
@@ -504,18 +504,18 @@ namespace FolderProperties
             this.lblIdleTwo.TabIndex = 31;
             this.lblIdleTwo.Text = "Idle";
             // 
-            // lblWarnnigTwo
+            // lblWarningTwo
             // 
-            this.lblWarnnigTwo.AutoSize = true;
-            this.tblLayoutPanel.SetColumnSpan(this.lblWarnnigTwo, 2);
-            this.lblWarnnigTwo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblWarnnigTwo.ForeColor = System.Drawing.Color.Crimson;
-            this.lblWarnnigTwo.Location = new System.Drawing.Point(359, 0);
-            this.lblWarnnigTwo.Name = "lblWarnnigTwo";
-            this.lblWarnnigTwo.Size = new System.Drawing.Size(160, 21);
-            this.lblWarnnigTwo.TabIndex = 32;
-            this.lblWarnnigTwo.Text = "Tool can compute only 500 ";
-            this.lblWarnnigTwo.Visible = false;
+            this.lblWarningTwo.AutoSize = true;
+            this.tblLayoutPanel.SetColumnSpan(this.lblWarningTwo, 2);
+            this.lblWarningTwo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblWarningTwo.ForeColor = System.Drawing.Color.Crimson;
+            this.lblWarningTwo.Location = new System.Drawing.Point(359, 0);
+            this.lblWarningTwo.Name = "lblWarningTwo";
+            this.lblWarningTwo.Size = new System.Drawing.Size(160, 21);
+            this.lblWarningTwo.TabIndex = 32;
+            this.lblWarningTwo.Text = "Tool can compute only 500 ";
+            this.lblWarningTwo.Visible = false;
             // 
             // sourcesListBoxOne
             // 
@@ -644,9 +644,9 @@ namespace FolderProperties
             this.tblLayoutPanel.Controls.Add(this.label2, 0, 7);
             this.tblLayoutPanel.Controls.Add(this.label1, 0, 3);
             this.tblLayoutPanel.Controls.Add(this.lblIdleOne, 0, 0);
-            this.tblLayoutPanel.Controls.Add(this.lblWarnnigOne, 1, 0);
+            this.tblLayoutPanel.Controls.Add(this.lblWarningOne, 1, 0);
             this.tblLayoutPanel.Controls.Add(this.lblIdleTwo, 3, 0);
-            this.tblLayoutPanel.Controls.Add(this.lblWarnnigTwo, 4, 0);
+            this.tblLayoutPanel.Controls.Add(this.lblWarningTwo, 4, 0);
             this.tblLayoutPanel.Controls.Add(this.sourcesListBoxOne, 0, 1);
             this.tblLayoutPanel.Controls.Add(this.sourcesListBoxTwo, 3, 1);
             this.tblLayoutPanel.Controls.Add(this.removeBtnOne, 0, 2);
@@ -956,9 +956,9 @@ namespace FolderProperties
         private System.Windows.Forms.TableLayoutPanel tblLayoutPanel;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblIdleOne;
-        private System.Windows.Forms.Label lblWarnnigOne;
+        private System.Windows.Forms.Label lblWarningOne;
         private System.Windows.Forms.Label lblIdleTwo;
-        private System.Windows.Forms.Label lblWarnnigTwo;
+        private System.Windows.Forms.Label lblWarningTwo;
         private System.Windows.Forms.ListBox sourcesListBoxOne;
         private System.Windows.Forms.ListBox sourcesListBoxTwo;
         private System.Windows.Forms.Button removeBtnOne;

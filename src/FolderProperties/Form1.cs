@@ -255,7 +255,7 @@ namespace FolderProperties
                 Reinitialize(1);
                 if (sourcesListBoxOne.Items.Count > 500)
                 {
-                    lblWarnnigOne.Visible = true;
+                    lblWarningOne.Visible = true;
                     RunButtonOne.Text = "Run";
                     RunButtonOne.BackColor = Color.LightGreen;
                     idleOne = true;
@@ -316,7 +316,7 @@ namespace FolderProperties
                 Reinitialize(2);
                 if (sourcesListBoxTwo.Items.Count > 500)
                 {
-                    lblWarnnigTwo.Visible = true;
+                    lblWarningTwo.Visible = true;
                     RunButtonTwo.Text = "Run";
                     RunButtonTwo.BackColor = Color.LightGreen;
                     idleTwo = true;

@@ -251,8 +251,8 @@ namespace FolderProperties.Tests
             {
                 Drop(form, "sourcesListBoxOne", Enumerable.Repeat(file, 501).ToArray());
                 Click(form, "RunButtonOne");
-                Assert.True(Find<Label>(form, "lblWarnnigOne").Visible);
-                Assert.StartsWith("Tool can compute only 500", Text(form, "lblWarnnigOne"));
+                Assert.True(Find<Label>(form, "lblWarningOne").Visible);
+                Assert.StartsWith("Tool can compute only 500", Text(form, "lblWarningOne"));
                 Assert.Null(form.SourceOne);
                 Assert.Equal(0, form.idxOne.FileCount);
                 Assert.Equal("Run", Text(form, "RunButtonOne"));
