@@ -557,7 +557,6 @@ namespace FolderProperties
             removeBtnTwo.Enabled = false;
             btnClearAllOne.Enabled = false;
             btnClearAllTwo.Enabled = false;
-            removeBtnTwo.Enabled = false;
 
             if (commandfiles != null)
             {
