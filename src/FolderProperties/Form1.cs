@@ -33,10 +33,7 @@ namespace FolderProperties
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 e.Effect = DragDropEffects.Copy;
-                var a = (string[])e.Data.GetData(DataFormats.FileDrop);
-                Object[] itms = new Object[a.Length];
-                a.CopyTo(itms,0);
-                this.sourcesListBoxOne.Items.AddRange(itms);
+                this.sourcesListBoxOne.Items.AddRange((string[])e.Data.GetData(DataFormats.FileDrop));
             }
             Reinitialize(1);
             UpdateDisplay();
@@ -58,10 +55,7 @@ namespace FolderProperties
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 e.Effect = DragDropEffects.Copy;
-                var a = (string[])e.Data.GetData(DataFormats.FileDrop);
-                Object[] itms = new Object[a.Length];
-                a.CopyTo(itms, 0);
-                this.sourcesListBoxTwo.Items.AddRange(itms);
+                this.sourcesListBoxTwo.Items.AddRange((string[])e.Data.GetData(DataFormats.FileDrop));
             }
             Reinitialize(2);
             UpdateDisplay();
@@ -336,7 +330,7 @@ namespace FolderProperties
                         src.Add(new SourceItem { Name = src1.ToString(), IsDir = false });
                     }
                 }
-                SourceTwo = Task.Factory.StartNew<ParallelLoopResult>(() => Parallel.ForEach(src, new ParallelOptions { MaxDegreeOfParallelism = 1 }, (item, parallelLoopState) =>
+                SourceTwo = Task.Factory.StartNew(() => Parallel.ForEach(src, new ParallelOptions { MaxDegreeOfParallelism = 1 }, (item, parallelLoopState) =>
                 {
                     idxTwo.RecursivelyIndexPath(item);
                 }));

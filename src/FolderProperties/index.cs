@@ -45,9 +45,8 @@ namespace FolderProperties
             }
             else
             {
-                var length = new FileInfo(item.Name).Length;
+                FileSize += new FileInfo(item.Name).Length;
                 FileCount++;
-                FileSize += length;
             }
         }
     }
